@@ -2448,10 +2448,9 @@ namespace Kiwoom_auto
                             // codes passed to GetCodeListByMarket below.
                             if (mfMain.axKHOpenAPI.GetMarketType(row3["shcode"].ToString()).ToString() == "0")//코드별 market 구분
                             {
-                                // sel2 0 or 2 compares kospi_buf3 with the threshold; sel2 1
-                                // compares the opening-based rate. Because 2 is caught by the
-                                // first branch, the second branch only runs for 1. sel2 3 requires
-                                // both to be at or below the threshold.
+                                // sel2 0 or 2 compares kospi_buf3 with the threshold; sel2 1 or 2
+                                // compares the opening-based rate, so 2 checks both. sel2 3
+                                // requires both to be at or below the threshold.
                                 if (setting.kospi_jisu_sel2 == 0 || setting.kospi_jisu_sel2 == 2)
                                 {
                                     if ((setting.kospi_jisu_sel == 1 || setting.kospi_jisu_sel == 2) && Convert.ToDouble(setting.kospi_buf3) <= setting.kospi_jisu_rate)
@@ -2459,7 +2458,7 @@ namespace Kiwoom_auto
                                         continue;
                                     }
                                 }
-                                else if (setting.kospi_jisu_sel2 == 1 || setting.kospi_jisu_sel2 == 2)
+                                if (setting.kospi_jisu_sel2 == 1 || setting.kospi_jisu_sel2 == 2)
                                 {
                                     if ((setting.kospi_jisu_sel == 1 || setting.kospi_jisu_sel == 2) && Convert.ToDouble(setting.kospi_start_rate) <= setting.kospi_jisu_rate)
                                     {
@@ -2486,7 +2485,7 @@ namespace Kiwoom_auto
                                         continue;
                                     }
                                 }
-                                else if (setting.kosdaq_jisu_sel2 == 1 || setting.kosdaq_jisu_sel2 == 2)
+                                if (setting.kosdaq_jisu_sel2 == 1 || setting.kosdaq_jisu_sel2 == 2)
                                 {
                                     if ((setting.kosdaq_jisu_sel == 1 || setting.kosdaq_jisu_sel == 2) && Convert.ToDouble(setting.kosdaq_start_rate) <= setting.kosdaq_jisu_rate)
                                     {
@@ -4027,14 +4026,14 @@ namespace Kiwoom_auto
         {
             using (OleDbCommand command = new OleDbCommand())
             {
-                // Copies the holding into xing_tr_final, then stamps price and time on every row
-                // with that code, including rows from earlier copies.
+                // Copies the holding into xing_tr_final, then stamps price and time on the new row
+                // (the one without s_date2), leaving the rows of earlier sales as they were.
                 command.CommandText = string.Format("Insert Into xing_tr_final(shcode,hname,s_date,pamt,jogun) select shcode,hname,s_date,pamt,jogun from xing_tr_0424 where shcode=? ");
                 db_add_param(command, shcode);
                 command.Connection = conn;
                 command.ExecuteNonQuery();
                 command.Parameters.Clear();
-                command.CommandText = string.Format("update xing_tr_final set price='" + price + "', s_date2=now() where shcode=?");
+                command.CommandText = string.Format("update xing_tr_final set price='" + price + "', s_date2=now() where shcode=? and s_date2 is null");
                 db_add_param(command, shcode);
                 command.Connection = conn;
                 command.ExecuteNonQuery();
@@ -4077,6 +4076,12 @@ namespace Kiwoom_auto
             foreach (DataRow row in setting.mxdb.ds.Tables[4].Select())
             {
                 row["c10"] = 0;
+            }
+            using (OleDbCommand command = new OleDbCommand())
+            {
+                command.CommandText = string.Format("update xing_tr_1833 set c10=0 where 1");
+                command.Connection = conn;
+                command.ExecuteNonQuery();
             }
         }
         /// <summary>
@@ -4161,6 +4166,10 @@ namespace Kiwoom_auto
         }
         public void db2_update_upjong_delete()
         {
+            // The listed marks are in the file, so the memory copy is read again before the
+            // unlisted codes are dropped from it.
+            setting.mxdb.ds.Tables[4].Clear();
+            db_select_1833();
             foreach (DataRow row in setting.mxdb.ds.Tables[4].Select("c10=0"))
             {
                 try

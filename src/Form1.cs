@@ -30,6 +30,7 @@ namespace Kiwoom_auto
 
             dataGridView2.Rows.Add();
             dataGridView2.Rows[0].Cells[0].Value = Util.GetNumberFormat(setting.total_money);
+            dataGridView2.Rows[0].Cells[11].Value = "중지";
         }
 
         private void Form1_Load(object sender, EventArgs e)

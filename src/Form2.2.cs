@@ -18,8 +18,9 @@ namespace Kiwoom_auto
             // case, and the saved account text is still put into the combo below.
             if (Kiwoom_auto.setting.acountArray != null)
             {
-                // AddRange appends and does not clear, so calling this method again puts a second
-                // copy of every account in the list.
+                // AddRange appends, so the list is cleared first: calling this method again (the
+                // closing handler does) still lists each account once.
+                set_combo_login_account.Items.Clear();
                 set_combo_login_account.Items.AddRange(Kiwoom_auto.setting.acountArray);
             }
             // Takes out one empty entry, which can come from splitting an account string that ends

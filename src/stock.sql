@@ -1,21 +1,21 @@
 -- stock.accdb 의 스키마. 데이터베이스 파일이 없을 때 이 파일로 만든다.
--- (double) 로 읽는 값은 REAL NOT NULL DEFAULT 0 이어야 한다.
+-- (double) 로 읽는 값은 DOUBLE NOT NULL DEFAULT 0 이어야 한다 (Mono.Data.Sqlite 는 REAL 을 float 으로 읽는다).
 
 -- 보유 종목 (당일 매수/매도 횟수, 고가 수익율 등)
 CREATE TABLE xing_tr_0424 (
     shcode TEXT PRIMARY KEY,
     hname TEXT,
-    ct1 REAL NOT NULL DEFAULT 0,
+    ct1 DOUBLE NOT NULL DEFAULT 0,
     s_date DATETIME,
     jogun TEXT NOT NULL DEFAULT '',
-    pamt REAL,
-    sp1 REAL NOT NULL DEFAULT 0,
-    sp2 REAL NOT NULL DEFAULT 0,
-    sp3 REAL NOT NULL DEFAULT 0,
-    sp4 REAL NOT NULL DEFAULT 0,
-    sp5 REAL NOT NULL DEFAULT 0,
-    sp6 REAL NOT NULL DEFAULT 0,
-    sp7 REAL NOT NULL DEFAULT 0,
+    pamt DOUBLE,
+    sp1 DOUBLE NOT NULL DEFAULT 0,
+    sp2 DOUBLE NOT NULL DEFAULT 0,
+    sp3 DOUBLE NOT NULL DEFAULT 0,
+    sp4 DOUBLE NOT NULL DEFAULT 0,
+    sp5 DOUBLE NOT NULL DEFAULT 0,
+    sp6 DOUBLE NOT NULL DEFAULT 0,
+    sp7 DOUBLE NOT NULL DEFAULT 0,
     sp16 DATETIME
 );
 
@@ -23,10 +23,10 @@ CREATE TABLE xing_tr_0424 (
 CREATE TABLE xing_tr_1833 (
     shcode TEXT PRIMARY KEY,
     hname TEXT,
-    c1 REAL NOT NULL DEFAULT 0,
-    c2 REAL NOT NULL DEFAULT 0,
+    c1 DOUBLE NOT NULL DEFAULT 0,
+    c2 DOUBLE NOT NULL DEFAULT 0,
     c3 TEXT, c4 TEXT, c5 TEXT, c6 TEXT, c7 TEXT, c8 TEXT, c9 TEXT,
-    c10 REAL,
+    c10 DOUBLE,
     c11 DATETIME,
     c12 TEXT, c13 TEXT, c14 TEXT, c15 TEXT
 );
@@ -36,7 +36,7 @@ CREATE TABLE xing_tr_final (
     shcode TEXT,
     hname TEXT,
     s_date DATETIME,
-    pamt REAL,
+    pamt DOUBLE,
     jogun TEXT,
     price TEXT,
     s_date2 DATETIME
