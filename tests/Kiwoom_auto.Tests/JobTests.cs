@@ -76,6 +76,10 @@ namespace Kiwoom_auto.Tests
             form2.env_load();
             form2.env_load();
             Assert.Equal(2, Field<ComboBox>(form2, "set_combo_login_account").Items.Count);
+
+            Properties.Settings.Default.Save();
+            Properties.Settings.Default.Reload();
+            Assert.Equal(2601, Properties.Settings.Default.TS_DATA.Split('|').Length);
         }
 
         // 4. 종목 설정: 지정종목 추가가 파일에 남고, 지정종목 필터가 초기매수 대상을 고른다
