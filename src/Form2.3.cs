@@ -18,113 +18,11 @@ namespace Kiwoom_auto
             else
                 limit_ct = 100;
 
-            // Each line below only has to parse. If any field is empty or not numeric, Convert
-            // throws and control jumps straight to the catch at the end, so none of the range
-            // checks run and nothing is saved.
+            // The empty and range checks below come first, so each field is refused with its own
+            // message. Every field is parsed just before saving: one that is empty or not numeric
+            // throws and control jumps to the catch at the end, so nothing is saved.
             try //입력값을 저장하기 전에 입력값의 유무를 체크한다.
             {
-                chk_double = Convert.ToDouble(set_original_money.Text);
-                // ToInt16 only accepts -32768 to 32767, so a restart delay above 32767 throws
-                // OverflowException and ends up in the catch like any other bad input.
-                chk_int = Convert.ToInt16(set_trip_rst_time.Text);
-                chk_double = Convert.ToDouble(set_buy_cost_max.Text);
-                chk_double = Convert.ToDouble(set_buy_cost_min.Text);
-                chk_double = Convert.ToDouble(set_max_mesu_money.Text);
-                chk_double = Convert.ToDouble(set_max_mesu_discount_money.Text);
-                chk_double = Convert.ToDouble(set_buy_d_rate.Text);
-                chk_double = Convert.ToDouble(set_buy_e_rate.Text);
-                chk_double = Convert.ToDouble(set_buy_f_rate.Text);
-                chk_double = Convert.ToDouble(set_sell_base_rate.Text);
-                chk_double = Convert.ToDouble(set_sell_g_rate.Text);
-                chk_double = Convert.ToDouble(set_sell_h_rate.Text);
-                chk_double = Convert.ToDouble(set_sell_i_rate.Text);
-                chk_double = Convert.ToDouble(set_day1_after.Text);
-                chk_double = Convert.ToDouble(set_day1_rate.Text);
-                chk_double = Convert.ToDouble(set_day2_after.Text);
-                chk_double = Convert.ToDouble(set_sell_baserate_topdown.Text);
-                // SelectedIndex is -1 when nothing is selected. "-1" still parses, so an empty
-                // combo box does not fail this step.
-                chk_double = Convert.ToDouble(set_baserate_day.SelectedIndex.ToString());
-                chk_double = Convert.ToDouble(set_buy_time.Text);
-                chk_double = Convert.ToDouble(set_add_buy_time.Text);
-                chk_double = Convert.ToDouble(set_sell_time.Text);
-                chk_double = Convert.ToDouble(set_first_mesu_qty.Text);
-                chk_double = Convert.ToDouble(set_first_mesu_money.Text);
-                chk_double = Convert.ToDouble(set_time_cut.Text);
-                chk_double = Convert.ToDouble(set_rst_time.Text);
-                // The division by 100 has no effect on validation because chk_double is
-                // overwritten on the next line. Only whether the text parses matters here.
-                chk_double = Convert.ToDouble(set_div_d_percent.Text) / 100;
-                chk_double = Convert.ToDouble(set_div_e_percent.Text) / 100;
-                chk_double = Convert.ToDouble(set_div_f_percent.Text) / 100;
-                chk_double = Convert.ToDouble(set_div_mesu1_percent.Text) / 100;
-                chk_double = Convert.ToDouble(set_div_mesu2_percent.Text) / 100;
-                chk_double = Convert.ToDouble(set_div_mesu3_percent.Text) / 100;
-                chk_double = Convert.ToDouble(set_div_mesu4_percent.Text) / 100;
-                chk_double = Convert.ToDouble(set_div_mesu5_percent.Text) / 100;
-                chk_double = Convert.ToDouble(set_div_mesu1_1_percent.Text);
-                chk_double = Convert.ToDouble(set_div_mesu2_1_percent.Text);
-                chk_double = Convert.ToDouble(set_div_mesu3_1_percent.Text);
-                chk_double = Convert.ToDouble(set_div_mesu4_1_percent.Text);
-                chk_double = Convert.ToDouble(set_div_mesu5_1_percent.Text);
-                chk_double = Convert.ToDouble(set_div_add_mesu1_percent.Text) / 100;
-                chk_double = Convert.ToDouble(set_div_add_mesu2_percent.Text) / 100;
-                chk_double = Convert.ToDouble(set_div_add_mesu3_percent.Text) / 100;
-                chk_double = Convert.ToDouble(set_div_add_mesu4_percent.Text) / 100;
-                chk_double = Convert.ToDouble(set_div_add_mesu5_percent.Text) / 100;
-                chk_double = Convert.ToDouble(set_div_add_mesu2_1_percent.Text);
-                chk_double = Convert.ToDouble(set_div_add_mesu3_1_percent.Text);
-                chk_double = Convert.ToDouble(set_div_add_mesu4_1_percent.Text);
-                chk_double = Convert.ToDouble(set_div_add_mesu5_1_percent.Text);
-                chk_double = Convert.ToDouble(set_div_add_mesu1_1_percent.Text);
-                chk_double = Convert.ToDouble(set_add_mesu2_rate.Text);
-                chk_double = Convert.ToDouble(set_add_mesu2_pamt_rate.Text);
-                chk_double = Convert.ToDouble(set_add_mesu2_percent.Text) / 100;
-                // Same as the other combo-box lines: the index only has to be a valid Int16
-                // string, and -1 passes.
-                chk_int = Convert.ToInt16(set_add_mesu2_type_sel.SelectedIndex.ToString());
-                chk_double = Convert.ToDouble(set_div_medo1_percent.Text) / 100;
-                chk_double = Convert.ToDouble(set_div_medo2_percent.Text) / 100;
-                chk_double = Convert.ToDouble(set_div_medo3_percent.Text) / 100;
-                chk_double = Convert.ToDouble(set_div_medo4_percent.Text) / 100;
-                chk_double = Convert.ToDouble(set_div_medo5_percent.Text) / 100;
-                chk_double = Convert.ToDouble(set_div_medo1_1_percent.Text);
-                chk_double = Convert.ToDouble(set_div_medo2_1_percent.Text);
-                chk_double = Convert.ToDouble(set_div_medo3_1_percent.Text);
-                chk_double = Convert.ToDouble(set_div_medo4_1_percent.Text);
-                chk_double = Convert.ToDouble(set_div_medo5_1_percent.Text);
-                chk_double = Convert.ToDouble(set_today_suikyul_limit.Text);
-                chk_double = Convert.ToDouble(set_today_suikyul_limit2.Text);
-                chk_double = Convert.ToDouble(set_add_mesu_limit_ct.Text);
-                chk_double = Convert.ToDouble(set_medo_limit_ct.Text);
-                chk_double = Convert.ToDouble(set_add_mesu_limit_money.Text);
-                chk_double = Convert.ToDouble(set_limit_ct.Text);
-                chk_double = Convert.ToDouble(set_start_time.Text);
-                chk_double = Convert.ToDouble(set_stop_time.Text);
-                chk_double = Convert.ToDouble(set_mesu_stop_start_time.Text);
-                chk_double = Convert.ToDouble(set_mesu_stop_stop_time.Text);
-                chk_double = Convert.ToDouble(set_mesu_stop_start_time2.Text);
-                chk_double = Convert.ToDouble(set_mesu_stop_stop_time2.Text);
-                chk_double = Convert.ToDouble(set_mesu_stop_start_time3.Text);
-                chk_double = Convert.ToDouble(set_mesu_stop_stop_time3.Text);
-                chk_double = Convert.ToDouble(set_add_mesu_stop_start_time.Text);
-                chk_double = Convert.ToDouble(set_add_mesu_stop_stop_time.Text);
-                chk_double = Convert.ToDouble(set_medo_stop_start_time.Text);
-                chk_double = Convert.ToDouble(set_medo_stop_stop_time.Text);
-                chk_double = Convert.ToDouble(set_sonjul_medo_pamt_rate.Text);
-                chk_double = Convert.ToDouble(set_sonjul_medo_rate.Text);
-                chk_double = Convert.ToDouble(set_mesu_delay_time.Text);
-                chk_double = Convert.ToDouble(set_ori_mesu_delay_time.Text);
-                chk_double = Convert.ToDouble(set_kosdaq_jisu_rate.Text);
-                chk_double = Convert.ToDouble(set_kosdaq_jisu_sel.SelectedIndex.ToString());
-                chk_double = Convert.ToDouble(set_kospi_jisu_sel2.SelectedIndex.ToString());
-                chk_double = Convert.ToDouble(set_kosdaq_jisu_rate.Text);
-                chk_double = Convert.ToDouble(set_kosdaq_jisu_sel.SelectedIndex.ToString());
-                chk_double = Convert.ToDouble(set_kosdaq_jisu_sel2.SelectedIndex.ToString());
-                chk_double = Convert.ToDouble(set_ts_0_gap.Text);
-                chk_double = Convert.ToDouble(set_ts_1_gap.Text);
-                chk_double = Convert.ToDouble(set_boyu_kospi_rate.Text);
-                chk_double = Convert.ToDouble(set_boyu_kosdaq_rate.Text);
 
                 //필수항목이 입력되지 않았다면 메세지를 보여줌
                  if (set_start_time.Text == "")
@@ -811,6 +709,109 @@ namespace Kiwoom_auto
                     }
                     else
                     {
+
+                        chk_double = Convert.ToDouble(set_original_money.Text);
+                        // ToInt16 only accepts -32768 to 32767, so a restart delay above 32767 throws
+                        // OverflowException and ends up in the catch like any other bad input.
+                        chk_int = Convert.ToInt16(set_trip_rst_time.Text);
+                        chk_double = Convert.ToDouble(set_buy_cost_max.Text);
+                        chk_double = Convert.ToDouble(set_buy_cost_min.Text);
+                        chk_double = Convert.ToDouble(set_max_mesu_money.Text);
+                        chk_double = Convert.ToDouble(set_max_mesu_discount_money.Text);
+                        chk_double = Convert.ToDouble(set_buy_d_rate.Text);
+                        chk_double = Convert.ToDouble(set_buy_e_rate.Text);
+                        chk_double = Convert.ToDouble(set_buy_f_rate.Text);
+                        chk_double = Convert.ToDouble(set_sell_base_rate.Text);
+                        chk_double = Convert.ToDouble(set_sell_g_rate.Text);
+                        chk_double = Convert.ToDouble(set_sell_h_rate.Text);
+                        chk_double = Convert.ToDouble(set_sell_i_rate.Text);
+                        chk_double = Convert.ToDouble(set_day1_after.Text);
+                        chk_double = Convert.ToDouble(set_day1_rate.Text);
+                        chk_double = Convert.ToDouble(set_day2_after.Text);
+                        chk_double = Convert.ToDouble(set_sell_baserate_topdown.Text);
+                        // SelectedIndex is -1 when nothing is selected. "-1" still parses, so an empty
+                        // combo box does not fail this step.
+                        chk_double = Convert.ToDouble(set_baserate_day.SelectedIndex.ToString());
+                        chk_double = Convert.ToDouble(set_buy_time.Text);
+                        chk_double = Convert.ToDouble(set_add_buy_time.Text);
+                        chk_double = Convert.ToDouble(set_sell_time.Text);
+                        chk_double = Convert.ToDouble(set_first_mesu_qty.Text);
+                        chk_double = Convert.ToDouble(set_first_mesu_money.Text);
+                        chk_double = Convert.ToDouble(set_time_cut.Text);
+                        chk_double = Convert.ToDouble(set_rst_time.Text);
+                        // The division by 100 has no effect on validation because chk_double is
+                        // overwritten on the next line. Only whether the text parses matters here.
+                        chk_double = Convert.ToDouble(set_div_d_percent.Text) / 100;
+                        chk_double = Convert.ToDouble(set_div_e_percent.Text) / 100;
+                        chk_double = Convert.ToDouble(set_div_f_percent.Text) / 100;
+                        chk_double = Convert.ToDouble(set_div_mesu1_percent.Text) / 100;
+                        chk_double = Convert.ToDouble(set_div_mesu2_percent.Text) / 100;
+                        chk_double = Convert.ToDouble(set_div_mesu3_percent.Text) / 100;
+                        chk_double = Convert.ToDouble(set_div_mesu4_percent.Text) / 100;
+                        chk_double = Convert.ToDouble(set_div_mesu5_percent.Text) / 100;
+                        chk_double = Convert.ToDouble(set_div_mesu1_1_percent.Text);
+                        chk_double = Convert.ToDouble(set_div_mesu2_1_percent.Text);
+                        chk_double = Convert.ToDouble(set_div_mesu3_1_percent.Text);
+                        chk_double = Convert.ToDouble(set_div_mesu4_1_percent.Text);
+                        chk_double = Convert.ToDouble(set_div_mesu5_1_percent.Text);
+                        chk_double = Convert.ToDouble(set_div_add_mesu1_percent.Text) / 100;
+                        chk_double = Convert.ToDouble(set_div_add_mesu2_percent.Text) / 100;
+                        chk_double = Convert.ToDouble(set_div_add_mesu3_percent.Text) / 100;
+                        chk_double = Convert.ToDouble(set_div_add_mesu4_percent.Text) / 100;
+                        chk_double = Convert.ToDouble(set_div_add_mesu5_percent.Text) / 100;
+                        chk_double = Convert.ToDouble(set_div_add_mesu2_1_percent.Text);
+                        chk_double = Convert.ToDouble(set_div_add_mesu3_1_percent.Text);
+                        chk_double = Convert.ToDouble(set_div_add_mesu4_1_percent.Text);
+                        chk_double = Convert.ToDouble(set_div_add_mesu5_1_percent.Text);
+                        chk_double = Convert.ToDouble(set_div_add_mesu1_1_percent.Text);
+                        chk_double = Convert.ToDouble(set_add_mesu2_rate.Text);
+                        chk_double = Convert.ToDouble(set_add_mesu2_pamt_rate.Text);
+                        chk_double = Convert.ToDouble(set_add_mesu2_percent.Text) / 100;
+                        // Same as the other combo-box lines: the index only has to be a valid Int16
+                        // string, and -1 passes.
+                        chk_int = Convert.ToInt16(set_add_mesu2_type_sel.SelectedIndex.ToString());
+                        chk_double = Convert.ToDouble(set_div_medo1_percent.Text) / 100;
+                        chk_double = Convert.ToDouble(set_div_medo2_percent.Text) / 100;
+                        chk_double = Convert.ToDouble(set_div_medo3_percent.Text) / 100;
+                        chk_double = Convert.ToDouble(set_div_medo4_percent.Text) / 100;
+                        chk_double = Convert.ToDouble(set_div_medo5_percent.Text) / 100;
+                        chk_double = Convert.ToDouble(set_div_medo1_1_percent.Text);
+                        chk_double = Convert.ToDouble(set_div_medo2_1_percent.Text);
+                        chk_double = Convert.ToDouble(set_div_medo3_1_percent.Text);
+                        chk_double = Convert.ToDouble(set_div_medo4_1_percent.Text);
+                        chk_double = Convert.ToDouble(set_div_medo5_1_percent.Text);
+                        chk_double = Convert.ToDouble(set_today_suikyul_limit.Text);
+                        chk_double = Convert.ToDouble(set_today_suikyul_limit2.Text);
+                        chk_double = Convert.ToDouble(set_add_mesu_limit_ct.Text);
+                        chk_double = Convert.ToDouble(set_medo_limit_ct.Text);
+                        chk_double = Convert.ToDouble(set_add_mesu_limit_money.Text);
+                        chk_double = Convert.ToDouble(set_limit_ct.Text);
+                        chk_double = Convert.ToDouble(set_start_time.Text);
+                        chk_double = Convert.ToDouble(set_stop_time.Text);
+                        chk_double = Convert.ToDouble(set_mesu_stop_start_time.Text);
+                        chk_double = Convert.ToDouble(set_mesu_stop_stop_time.Text);
+                        chk_double = Convert.ToDouble(set_mesu_stop_start_time2.Text);
+                        chk_double = Convert.ToDouble(set_mesu_stop_stop_time2.Text);
+                        chk_double = Convert.ToDouble(set_mesu_stop_start_time3.Text);
+                        chk_double = Convert.ToDouble(set_mesu_stop_stop_time3.Text);
+                        chk_double = Convert.ToDouble(set_add_mesu_stop_start_time.Text);
+                        chk_double = Convert.ToDouble(set_add_mesu_stop_stop_time.Text);
+                        chk_double = Convert.ToDouble(set_medo_stop_start_time.Text);
+                        chk_double = Convert.ToDouble(set_medo_stop_stop_time.Text);
+                        chk_double = Convert.ToDouble(set_sonjul_medo_pamt_rate.Text);
+                        chk_double = Convert.ToDouble(set_sonjul_medo_rate.Text);
+                        chk_double = Convert.ToDouble(set_mesu_delay_time.Text);
+                        chk_double = Convert.ToDouble(set_ori_mesu_delay_time.Text);
+                        chk_double = Convert.ToDouble(set_kosdaq_jisu_rate.Text);
+                        chk_double = Convert.ToDouble(set_kosdaq_jisu_sel.SelectedIndex.ToString());
+                        chk_double = Convert.ToDouble(set_kospi_jisu_sel2.SelectedIndex.ToString());
+                        chk_double = Convert.ToDouble(set_kosdaq_jisu_rate.Text);
+                        chk_double = Convert.ToDouble(set_kosdaq_jisu_sel.SelectedIndex.ToString());
+                        chk_double = Convert.ToDouble(set_kosdaq_jisu_sel2.SelectedIndex.ToString());
+                        chk_double = Convert.ToDouble(set_ts_0_gap.Text);
+                        chk_double = Convert.ToDouble(set_ts_1_gap.Text);
+                        chk_double = Convert.ToDouble(set_boyu_kospi_rate.Text);
+                        chk_double = Convert.ToDouble(set_boyu_kosdaq_rate.Text);
 
                         // This point is reached only after every rule above has passed. Assigning
                         // to Settings.Default only changes the values in memory until Save is
