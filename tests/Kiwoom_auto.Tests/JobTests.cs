@@ -47,7 +47,7 @@ namespace Kiwoom_auto.Tests
             Assert.Equal(1, setting.mxdb.db_selectfa_0424("200010"));
             Assert.Equal("코스닥", setting.mxdb.ds.Tables[0].Rows.Find("200010")["upjong_code"]);
             Assert.Equal(8745000, setting.m100);
-            Pump(() => "2 / 10" == (string)f.dataGridView2.Rows[0].Cells[12].Value && f.dataGridView2.Rows[0].Cells[5].Value != null);
+            Pump(() => "2 / " + setting.limit_ct == (string)f.dataGridView2.Rows[0].Cells[12].Value && f.dataGridView2.Rows[0].Cells[5].Value != null);
 
             DataRow row = setting.mxdb.ds.Tables[0].Rows.Find("100010");
             Pump(() => Convert.ToDouble(row["price"]) == 70000);
@@ -135,7 +135,7 @@ namespace Kiwoom_auto.Tests
             Assert.Equal(1.0, row["today_buy_ct"]);
             Assert.Equal("급등주", setting.mxdb.db_select_0424_jogun("100020"));
             Assert.Contains("[초기매수", f.richTextBox1.Text);
-            Pump(() => "3 / 10" == (string)f.dataGridView2.Rows[0].Cells[12].Value);
+            Pump(() => "3 / " + setting.limit_ct == (string)f.dataGridView2.Rows[0].Cells[12].Value);
 
             setting.time_cut_use = true;
             setting.time_cut = 0;
