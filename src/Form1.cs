@@ -428,6 +428,7 @@ namespace Kiwoom_auto
 
                 if (state == "접수" && setting.mxdb.db_selectbc_total(shcode, "HTS", order_num) == 0)
                 {
+                    // 초기매수 주문만 조건식 이름을 가져 보유종목수 제한(db_select3_total0424)에 세어진다
                     string jogun = "매도";
                     double ct3 = setting.hts_msg_medo_ct;
                     string upjong_code = "";
