@@ -11,6 +11,7 @@ namespace Kiwoom_auto
     {
         bool meme_start = false;       // 자동매매 진행 여부
         double chejan_price = 0;       // 마지막 체결가 (전량 매도시 기록용)
+        double rst_time_last = Convert.ToDouble(DateTime.Now.ToString("HHmmss")); // 지난 타이머의 시각 (지정시간 재시작)
 
         public Form1()
         {
@@ -524,10 +525,27 @@ namespace Kiwoom_auto
             return now >= start && now <= stop;
         }
 
+        // 재시작 판단 (1초마다): 지정시간(RST_TIME)을 지날 때, 설정 저장 후(Form2_FormClosing 이 r_ct_buf 를
+        // r_ct - 3 으로 둔다), 로그인 후 통신두절이 r_ct(TRIP_RST_TIME)초 이어질 때
+        private bool restart_check(double last, double now, int connect_state)
+        {
+            if (setting.login_state)
+            {
+                setting.r_ct_buf = connect_state == 0 ? setting.r_ct_buf + 1 : 0;
+            }
+            else if (setting.r_ct_buf > 0)
+            {
+                setting.r_ct_buf++;
+            }
+            return (last < setting.rst_time && now >= setting.rst_time) || (setting.r_ct_buf > 0 && setting.r_ct_buf >= setting.r_ct);
+        }
+
         private void timer1_Tick(object sender, EventArgs e)
         {
-            // 설정 저장 후 재시작 (Form2_FormClosing 이 r_ct_buf 를 r_ct - 3 으로 둔다)
-            if (setting.r_ct_buf > 0 && ++setting.r_ct_buf >= setting.r_ct)
+            double now = Convert.ToDouble(DateTime.Now.ToString("HHmmss"));
+            bool restart = restart_check(rst_time_last, now, axKHOpenAPI.GetConnectState());
+            rst_time_last = now;
+            if (restart)
             {
                 timer1.Stop();
                 Application.Restart();
@@ -553,7 +571,6 @@ namespace Kiwoom_auto
             }
             setting.mxdb.db_select5_0424();
 
-            double now = Convert.ToDouble(DateTime.Now.ToString("HHmmss"));
             if (setting.code1_ing || !time_in(now, setting.start_time, setting.stop_time))
             {
                 return;

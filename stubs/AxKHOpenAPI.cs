@@ -3,6 +3,7 @@
 // 컨트롤이다. 실행 파일 옆의 market.txt(시장 파일, 실행 중에 고쳐도 된다)와 자기 주문/잔고 기록으로
 // 답한다: 계좌, 종목(이름, 시장, 현재가, 전일종가), 지수, 조건식과 그 종목, 처음 잔고와 예수금.
 // 주문은 바로 접수되고, 지정가가 현재가에 닿으면(시장가는 바로 현재가로) 체결되며, 취소는 미체결분을 끝낸다.
+// 시장 파일에 OFFLINE 줄이 있는 동안은 통신이 끊긴다: GetConnectState 가 0 이고, CommConnect 는 -101 로 답한다.
 using System;
 using System.Collections.Generic;
 using System.Globalization;
@@ -101,7 +102,7 @@ namespace AxKHOpenAPILib
         Dictionary<int, string> chejan = new Dictionary<int, string>();
         double cash;
         int lastOrderNo;
-        bool connected;
+        bool connected, offline;
 
         public AxKHOpenAPI()
         {
@@ -144,6 +145,7 @@ namespace AxKHOpenAPILib
             var newStocks = new Dictionary<string, Stock>();
             var newIndex = new Dictionary<string, double[]>();
             var newConditions = new Dictionary<string, string[]>();
+            offline = false;
             foreach (string raw in lines)
             {
                 string[] f = raw.Split('#')[0].Split(new[] { ' ', '\t' }, StringSplitOptions.RemoveEmptyEntries);
@@ -160,8 +162,10 @@ namespace AxKHOpenAPILib
                         break;
                     case "INDEX": newIndex[f[1]] = new[] { Num(f[2]), Num(f[3]), f.Length > 4 ? Num(f[4]) : Num(f[3]) }; break;
                     case "COND": newConditions[f[2]] = new[] { f[1], f.Length > 3 ? f[3] : "" }; break;
+                    case "OFFLINE": offline = true; break;
                 }
             }
+            if (offline) connected = false;
             firstLoad = false;
             var changed = stocks.Where(s => newStocks.ContainsKey(s.Key) && newStocks[s.Key].price != s.Value.price).Select(s => s.Key).ToList();
             var indexChanged = newIndex.Where(i => !index.ContainsKey(i.Key) || !index[i.Key].SequenceEqual(i.Value)).Select(i => i.Key).ToList();
@@ -204,17 +208,20 @@ namespace AxKHOpenAPILib
             });
         }
 
-        // 로그인: 시장 파일에 계좌가 없으면 실패 코드(-100)로 답한다.
+        // 로그인: 통신이 끊겼으면(OFFLINE) -101, 시장 파일에 계좌가 없으면 -100 으로 답한다.
         public int CommConnect()
         {
             LoadMarket();
             Raise(() =>
             {
-                connected = accounts.Count > 0;
-                OnEventConnect?.Invoke(this, new _DKHOpenAPIEvents_OnEventConnectEvent(connected ? 0 : -100));
+                connected = accounts.Count > 0 && !offline;
+                OnEventConnect?.Invoke(this, new _DKHOpenAPIEvents_OnEventConnectEvent(connected ? 0 : offline ? -101 : -100));
             });
             return 0;
         }
+
+        // 접속 상태: 1 연결, 0 끊김
+        public int GetConnectState() { return connected ? 1 : 0; }
 
         public void SetInputValue(string sID, string sValue) { inputs[sID] = sValue; }
 

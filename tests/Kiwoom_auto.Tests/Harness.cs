@@ -54,6 +54,8 @@ namespace Kiwoom_auto.Tests
             setting.time_cut_medo = false;
             setting.start_time = 0;
             setting.stop_time = 240000;
+            setting.rst_time = 240000;  // 시험 중에는 지정시간 재시작이 없다
+            setting.r_ct_buf = 0;
             form = new Form1();
             form.Show();
             return form;

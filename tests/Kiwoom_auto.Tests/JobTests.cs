@@ -197,6 +197,47 @@ namespace Kiwoom_auto.Tests
             }
         }
 
+        // 10. 지정시간 재시작: 그 시각을 지나는 첫 타이머에서 한 번, 그 뒤 시작한 프로그램은 다음 날에
+        [Fact]
+        public void Restart_when_the_clock_reaches_the_set_time()
+        {
+            Form1 f = Start(string.Format(Market, ""));
+            setting.rst_time = 90000;
+            Assert.True((bool)Call(f, "restart_check", 85959.0, 90000.0, 1));
+            Assert.False((bool)Call(f, "restart_check", 90000.0, 90001.0, 1));
+            Assert.False((bool)Call(f, "restart_check", 235959.0, 0.0, 1));
+            Assert.True((bool)Call(f, "restart_check", 85958.0, 90002.0, 1));
+        }
+
+        // 10. 통신두절시 재시작: 로그인 뒤 끊긴 채 r_ct 초가 지나면, 다시 이어지면 처음부터
+        [Fact]
+        public void Restart_after_the_connection_is_lost_for_its_time()
+        {
+            Form1 f = Start(string.Format(Market, ""));
+            Field<Timer>(f, "timer1").Stop();
+            Login(f);
+            int r_ct = setting.r_ct;
+            setting.r_ct = 3;
+            try
+            {
+                WriteMarket(string.Format(Market, "") + "OFFLINE\n");
+                Pump(() => f.axKHOpenAPI.GetConnectState() == 0);
+                Assert.False((bool)Call(f, "restart_check", 0.0, 0.0, 0));
+                Assert.False((bool)Call(f, "restart_check", 0.0, 0.0, 1));
+                Assert.False((bool)Call(f, "restart_check", 0.0, 0.0, 0));
+                Assert.False((bool)Call(f, "restart_check", 0.0, 0.0, 0));
+                Assert.True((bool)Call(f, "restart_check", 0.0, 0.0, 0));
+
+                setting.mxSession.login();
+                Pump(() => f.richTextBox1.Text.Contains("[-101] : 서버 접속 실패"));
+            }
+            finally
+            {
+                setting.r_ct = r_ct;
+                setting.r_ct_buf = 0;
+            }
+        }
+
         // 9. 로그: 파일에 쓰고, 화면에는 최근 10줄
         [Fact]
         public void Log_keeps_the_last_ten_lines_on_screen()
