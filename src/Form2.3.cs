@@ -106,14 +106,15 @@ namespace Kiwoom_auto
                         MessageBox.Show("통신두절시 재시작 시간은 30초 이상 설정하셔야 합니다.");
                         set_trip_rst_time.Text = Kiwoom_auto.Properties.Settings.Default.TRIP_RST_TIME;
                     }
-                    else if (set_boyu_kospi_rate.Text == "" || set_boyu_kospi_rate.Text == "")
+                    else if (set_boyu_kospi_rate.Text == "" || set_boyu_kosdaq_rate.Text == "")
                     {
                         tabControl1.SelectedIndex = 0;
                         MessageBox.Show("보유 종목수 비율의 값이 입력되지 않았습니다.");
                         set_boyu_kospi_rate.Text = Kiwoom_auto.Properties.Settings.Default.BOYU_KOSPI_RATE;
                         set_boyu_kosdaq_rate.Text = Kiwoom_auto.Properties.Settings.Default.BOYU_KOSDAQ_RATE;
                     }
-                    else if (Convert.ToDouble(set_boyu_kospi_rate.Text) > 100 || Convert.ToDouble(set_boyu_kosdaq_rate.Text) > 100)
+                    else if (Convert.ToDouble(set_boyu_kospi_rate.Text) > 100 || Convert.ToDouble(set_boyu_kosdaq_rate.Text) > 100 ||
+                            Convert.ToDouble(set_boyu_kospi_rate.Text) < 0 || Convert.ToDouble(set_boyu_kosdaq_rate.Text) < 0)
                     {
                         tabControl1.SelectedIndex = 0;
                         MessageBox.Show("보유 종목수 비율의 값은 0 ~ 100% 사이의 값을 입력해 주세요.");
@@ -422,7 +423,9 @@ namespace Kiwoom_auto
                         set_div_mesu5_1_percent.Text = Kiwoom_auto.Properties.Settings.Default.DIV_MESU5_1_PERCENT;
                     }
                     else if (Convert.ToDouble(set_div_mesu1_percent.Text) > 100 || Convert.ToDouble(set_div_mesu2_percent.Text) > 100 || Convert.ToDouble(set_div_mesu3_percent.Text) > 100 ||
-                            Convert.ToDouble(set_div_mesu4_percent.Text) > 100 || Convert.ToDouble(set_div_mesu5_percent.Text) > 100)
+                            Convert.ToDouble(set_div_mesu4_percent.Text) > 100 || Convert.ToDouble(set_div_mesu5_percent.Text) > 100 ||
+                            Convert.ToDouble(set_div_mesu1_percent.Text) < 0 || Convert.ToDouble(set_div_mesu2_percent.Text) < 0 || Convert.ToDouble(set_div_mesu3_percent.Text) < 0 ||
+                            Convert.ToDouble(set_div_mesu4_percent.Text) < 0 || Convert.ToDouble(set_div_mesu5_percent.Text) < 0)
                     {
                         tabControl1.SelectedIndex = 1;
                         MessageBox.Show("초기매수(5분할)의 수량율은 0~100%로 입력하셔야 합니다.");
@@ -433,7 +436,9 @@ namespace Kiwoom_auto
                         set_div_mesu5_percent.Text = Kiwoom_auto.Properties.Settings.Default.DIV_MESU5_PERCENT;
                     }
                     else if (Convert.ToDouble(set_div_mesu1_1_percent.Text) > 200 || Convert.ToDouble(set_div_mesu2_1_percent.Text) > 200 || Convert.ToDouble(set_div_mesu3_1_percent.Text) > 200 || 
-                            Convert.ToDouble(set_div_mesu4_1_percent.Text) > 200 || Convert.ToDouble(set_div_mesu5_1_percent.Text) > 200 )
+                            Convert.ToDouble(set_div_mesu4_1_percent.Text) > 200 || Convert.ToDouble(set_div_mesu5_1_percent.Text) > 200 ||
+                            Convert.ToDouble(set_div_mesu1_1_percent.Text) < 0 || Convert.ToDouble(set_div_mesu2_1_percent.Text) < 0 || Convert.ToDouble(set_div_mesu3_1_percent.Text) < 0 ||
+                            Convert.ToDouble(set_div_mesu4_1_percent.Text) < 0 || Convert.ToDouble(set_div_mesu5_1_percent.Text) < 0)
                     {
                         tabControl1.SelectedIndex = 1;
                         MessageBox.Show("초기매수(5분할)의 현재가 대비율은 0~200%로 입력하셔야 합니다.");
@@ -461,7 +466,9 @@ namespace Kiwoom_auto
                         set_div_add_mesu5_1_percent.Text = Kiwoom_auto.Properties.Settings.Default.DIV_ADD_MESU5_1_PERCENT;
                     }
                     else if (Convert.ToDouble(set_div_add_mesu1_percent.Text) > 100 || Convert.ToDouble(set_div_add_mesu2_percent.Text) > 100 || Convert.ToDouble(set_div_add_mesu3_percent.Text) > 100 ||
-                            Convert.ToDouble(set_div_add_mesu4_percent.Text) > 100 || Convert.ToDouble(set_div_add_mesu5_percent.Text) > 100)
+                            Convert.ToDouble(set_div_add_mesu4_percent.Text) > 100 || Convert.ToDouble(set_div_add_mesu5_percent.Text) > 100 ||
+                            Convert.ToDouble(set_div_add_mesu1_percent.Text) < 0 || Convert.ToDouble(set_div_add_mesu2_percent.Text) < 0 || Convert.ToDouble(set_div_add_mesu3_percent.Text) < 0 ||
+                            Convert.ToDouble(set_div_add_mesu4_percent.Text) < 0 || Convert.ToDouble(set_div_add_mesu5_percent.Text) < 0)
                     {
                         tabControl1.SelectedIndex = 1;
                         MessageBox.Show("추가매수(5분할)의 수량율은 0~100%로 입력하셔야 합니다.");
@@ -472,7 +479,9 @@ namespace Kiwoom_auto
                         set_div_add_mesu5_percent.Text = Kiwoom_auto.Properties.Settings.Default.DIV_ADD_MESU5_PERCENT;
                     }
                     else if (Convert.ToDouble(set_div_add_mesu1_1_percent.Text) > 200 || Convert.ToDouble(set_div_add_mesu2_1_percent.Text) > 200 || Convert.ToDouble(set_div_add_mesu3_1_percent.Text) > 200 ||
-                            Convert.ToDouble(set_div_add_mesu4_1_percent.Text) > 200 || Convert.ToDouble(set_div_add_mesu5_1_percent.Text) > 200)
+                            Convert.ToDouble(set_div_add_mesu4_1_percent.Text) > 200 || Convert.ToDouble(set_div_add_mesu5_1_percent.Text) > 200 ||
+                            Convert.ToDouble(set_div_add_mesu1_1_percent.Text) < 0 || Convert.ToDouble(set_div_add_mesu2_1_percent.Text) < 0 || Convert.ToDouble(set_div_add_mesu3_1_percent.Text) < 0 ||
+                            Convert.ToDouble(set_div_add_mesu4_1_percent.Text) < 0 || Convert.ToDouble(set_div_add_mesu5_1_percent.Text) < 0)
                     {
                         tabControl1.SelectedIndex = 1;
                         MessageBox.Show("추가매수(5분할)의 현재가 대비율은 0~200%로 입력하셔야 합니다.");
@@ -626,7 +635,9 @@ namespace Kiwoom_auto
                         set_div_medo5_1_percent.Text = Kiwoom_auto.Properties.Settings.Default.DIV_MEDO5_1_PERCENT;
                     }
                     else if (Convert.ToDouble(set_div_medo1_percent.Text) > 100 || Convert.ToDouble(set_div_medo2_percent.Text) > 100 || Convert.ToDouble(set_div_medo3_percent.Text) > 100 ||
-                            Convert.ToDouble(set_div_medo4_percent.Text) > 100 || Convert.ToDouble(set_div_medo5_percent.Text) > 100)
+                            Convert.ToDouble(set_div_medo4_percent.Text) > 100 || Convert.ToDouble(set_div_medo5_percent.Text) > 100 ||
+                            Convert.ToDouble(set_div_medo1_percent.Text) < 0 || Convert.ToDouble(set_div_medo2_percent.Text) < 0 || Convert.ToDouble(set_div_medo3_percent.Text) < 0 ||
+                            Convert.ToDouble(set_div_medo4_percent.Text) < 0 || Convert.ToDouble(set_div_medo5_percent.Text) < 0)
                     {
                         tabControl1.SelectedIndex = 2;
                         MessageBox.Show("분할매도(5분할)의 수량율은 0~100%로 입력하셔야 합니다.");
@@ -637,7 +648,9 @@ namespace Kiwoom_auto
                         set_div_medo5_percent.Text = Kiwoom_auto.Properties.Settings.Default.DIV_MEDO5_PERCENT;
                     }
                     else if (Convert.ToDouble(set_div_medo1_1_percent.Text) > 200 || Convert.ToDouble(set_div_medo2_1_percent.Text) > 200 || Convert.ToDouble(set_div_medo3_1_percent.Text) > 200 ||
-                            Convert.ToDouble(set_div_medo4_1_percent.Text) > 200 || Convert.ToDouble(set_div_medo5_1_percent.Text) > 200)
+                            Convert.ToDouble(set_div_medo4_1_percent.Text) > 200 || Convert.ToDouble(set_div_medo5_1_percent.Text) > 200 ||
+                            Convert.ToDouble(set_div_medo1_1_percent.Text) < 0 || Convert.ToDouble(set_div_medo2_1_percent.Text) < 0 || Convert.ToDouble(set_div_medo3_1_percent.Text) < 0 ||
+                            Convert.ToDouble(set_div_medo4_1_percent.Text) < 0 || Convert.ToDouble(set_div_medo5_1_percent.Text) < 0)
                     {
                         tabControl1.SelectedIndex = 2;
                         MessageBox.Show("분할매도(5분할)의 현재가 대비율은 0~200%로 입력하셔야 합니다.");

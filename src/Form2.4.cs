@@ -51,13 +51,12 @@ namespace Kiwoom_auto
             {
                 if (dlg.ShowDialog() == DialogResult.OK)
                 {
-                    // The existing file is removed because CopyTo without overwrite throws on an
-                    // existing target.
-                    if (File.Exists(dlg.FileName))
+                    // CopyTo overwrites an existing target. Saving onto the config file itself
+                    // leaves it as it is (a copy onto itself would empty it).
+                    if (origfi.FullName != Path.GetFullPath(dlg.FileName))
                     {
-                        File.Delete(dlg.FileName);
+                        origfi.CopyTo(dlg.FileName, true);
                     }
-                    origfi.CopyTo(dlg.FileName);
                     MessageBox.Show("설정 파일이 저장 되었습니다.");
                 }
             }
@@ -89,13 +88,21 @@ namespace Kiwoom_auto
             if (dlg.ShowDialog() == DialogResult.OK)
             {
                 change = new FileInfo(dlg.FileName);
-                if (File.Exists(configpath))
+                // CopyTo opens the chosen file before it overwrites the current user config, so a
+                // file that can't be read leaves the settings as they were. Choosing the config
+                // file itself changes nothing (a copy onto itself would empty it).
+                try
                 {
-                    // CopyTo without overwrite throws if the target exists, so the current user
-                    // config is deleted first.
-                    File.Delete(configpath);
+                    if (change.FullName != Path.GetFullPath(configpath))
+                    {
+                        change.CopyTo(configpath, true);
+                    }
                 }
-                change.CopyTo(configpath);
+                catch
+                {
+                    MessageBox.Show("설정파일이 변경되지 않았습니다.");
+                    return;
+                }
                 MessageBox.Show("설정파일이 변경되었습니다.");
                 // Setting rst_chk before Close makes the closing handler take the restart path
                 // instead of hiding the form.
