@@ -19,11 +19,6 @@ namespace Kiwoom_auto
             return value.ToString("#,##0");
         }
 
-        public static string GetNumberFormat(int value)
-        {
-            return GetNumberFormat((double)value);
-        }
-
         // 수익율 표시: 소수점 둘째 자리 (예: 5.234 -> "5.23")
         public static string GetNumberFormat2(string value)
         {
@@ -33,11 +28,6 @@ namespace Kiwoom_auto
         public static string GetNumberFormat2(double value)
         {
             return Math.Round(value, 2).ToString("0.00");
-        }
-
-        public static string GetNumberFormat2(int value)
-        {
-            return GetNumberFormat2((double)value);
         }
 
         /// <summary>
