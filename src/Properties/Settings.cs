@@ -9,7 +9,7 @@ namespace Kiwoom_auto.Properties {
     
     
     // 설정은 ConfigurationManager 가 알려 주는 사용자 설정 파일(PerUserRoamingAndLocal)에 저장한다.
-    // 시스템 설정의 "설정파일 저장/불러오기"(Form2.4.cs)가 이 파일을 복사하기 때문이다.
+    // 시스템 설정의 "설정파일 저장/불러오기"(Form2.Handlers.cs)가 이 파일을 복사하기 때문이다.
     // (Mono 의 기본 설정 공급자는 다른 경로에 쓰고, 이번에 대입하지 않은 항목을 빈 값으로 쓴다.)
     [SettingsProvider(typeof(UserConfigSettingsProvider))]
     internal sealed partial class Settings {
