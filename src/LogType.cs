@@ -3,7 +3,7 @@ namespace Kiwoom_auto
     /// <summary>
     /// Values follow declaration order from zero, so reordering changes stored numbers.
     /// </summary>
-    public enum Log2  //로그타입
+    public enum LogType  //로그타입
     {
         조회,
         에러,
