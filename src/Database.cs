@@ -2941,7 +2941,7 @@ namespace Kiwoom_auto
             }
         }
 
-        public void db_update_0424_sp5_init()//当日买入金额
+        public void db_update_0424_sp5_init()//당일 매수 금액
         {
             using (OleDbCommand command = new OleDbCommand())
             {
@@ -2951,7 +2951,7 @@ namespace Kiwoom_auto
             }
         }
 
-        public void db_update_0424_sp7_init()//卖出次数
+        public void db_update_0424_sp7_init()//매도 횟수
         {
             using (OleDbCommand command = new OleDbCommand())
             {
