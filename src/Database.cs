@@ -207,7 +207,7 @@ namespace Kiwoom_auto
                 if (row["real_date"].ToString() != "")
                 {
                     adddate_buf = DateTime.Now - Convert.ToDateTime(row["real_date"]);
-                    return Convert.ToDouble(adddate_buf.TotalSeconds);
+                    return adddate_buf.TotalSeconds;
                 }
                 else
                 {
@@ -228,7 +228,7 @@ namespace Kiwoom_auto
                 if (row["c11"].ToString() != "")
                 {
                     adddate_buf2 = DateTime.Now - Convert.ToDateTime(row["c11"]);
-                    return Convert.ToDouble(adddate_buf2.TotalSeconds);
+                    return adddate_buf2.TotalSeconds;
                 }
                 else
                 {
@@ -814,7 +814,7 @@ namespace Kiwoom_auto
                         setting.newDateTime = Convert.ToDateTime(row["s_date"]);
                     }
                     setting.ts = setting.newDateTime2 - setting.newDateTime;
-                    medo_sum_date = Convert.ToDouble(setting.ts.Days.ToString());
+                    medo_sum_date = setting.ts.Days;
 
                     // This time-based sell still requires the base profit rate.
                     if (medo_sum_date >= setting.sell_day2_after && setting.sell_day2_use && medo_type_num == 0 && rate_buf >= setting.sell_max_rate)
@@ -847,7 +847,7 @@ namespace Kiwoom_auto
                         setting.newDateTime = Convert.ToDateTime(row["s_date"]);
                     }
                     setting.ts = setting.newDateTime2 - setting.newDateTime;
-                    medo_sum_date = Convert.ToDouble(setting.ts.Days.ToString());
+                    medo_sum_date = setting.ts.Days;
 
                     if (medo_sum_date >= setting.sell_day1_after && setting.sell_day1_use && medo_type_num == 0)
                     {
@@ -1802,7 +1802,7 @@ namespace Kiwoom_auto
 
 
                     // The stock's price must lie within [buy_cost_min, buy_cost_max].
-                    if (Convert.ToDouble(buf_ct) > 0 && Convert.ToDouble(db_selectea_0424total_price) >= setting.buy_cost_min && Convert.ToDouble(db_selectea_0424total_price) <= setting.buy_cost_max)
+                    if (buf_ct > 0 && db_selectea_0424total_price >= setting.buy_cost_min && db_selectea_0424total_price <= setting.buy_cost_max)
                     {
                         if (setting.first_mesu_type_sel == "0" || setting.first_mesu_type_sel == "1")
                         {
@@ -2053,7 +2053,7 @@ namespace Kiwoom_auto
 
                 if (order_chk != 1)
                 {
-                    db_selectea_0424total_quantity = Convert.ToDouble(setting.mxdb.db_select7_0424(row3["shcode"].ToString()));
+                    db_selectea_0424total_quantity = setting.mxdb.db_select7_0424(row3["shcode"].ToString());
                     db_selectea_0424total_price = Convert.ToDouble(row3["price"]);
                     db_add_mesu_limit_price_gap = setting.add_mesu_limit_money - setting.mxdb.db_select_addmesu_limit_money(row3["shcode"].ToString());
                     if (row3["gubun"].ToString() == setting.cond_d_name)
@@ -2169,7 +2169,7 @@ namespace Kiwoom_auto
                     }
 
 
-                    if (Convert.ToDouble(buf_ct) > 0)
+                    if (buf_ct > 0)
                     {
                         if (add_mesu_type_sel == "0" || add_mesu_type_sel == "1")
                         {
@@ -2460,12 +2460,12 @@ namespace Kiwoom_auto
                                 }
                                 if (setting.kospi_jisu_sel2 == 1 || setting.kospi_jisu_sel2 == 2)
                                 {
-                                    if ((setting.kospi_jisu_sel == 1 || setting.kospi_jisu_sel == 2) && Convert.ToDouble(setting.kospi_start_rate) <= setting.kospi_jisu_rate)
+                                    if ((setting.kospi_jisu_sel == 1 || setting.kospi_jisu_sel == 2) && setting.kospi_start_rate <= setting.kospi_jisu_rate)
                                     {
                                         continue;
                                     }
                                 }
-                                else if (setting.kospi_jisu_sel2 == 3 && (setting.kospi_jisu_sel == 1 || setting.kospi_jisu_sel == 2) && Convert.ToDouble(setting.kospi_buf3) <= setting.kospi_jisu_rate && Convert.ToDouble(setting.kospi_start_rate) <= setting.kospi_jisu_rate)
+                                else if (setting.kospi_jisu_sel2 == 3 && (setting.kospi_jisu_sel == 1 || setting.kospi_jisu_sel == 2) && Convert.ToDouble(setting.kospi_buf3) <= setting.kospi_jisu_rate && setting.kospi_start_rate <= setting.kospi_jisu_rate)
                                 {
                                     continue;
                                 }
@@ -2487,19 +2487,19 @@ namespace Kiwoom_auto
                                 }
                                 if (setting.kosdaq_jisu_sel2 == 1 || setting.kosdaq_jisu_sel2 == 2)
                                 {
-                                    if ((setting.kosdaq_jisu_sel == 1 || setting.kosdaq_jisu_sel == 2) && Convert.ToDouble(setting.kosdaq_start_rate) <= setting.kosdaq_jisu_rate)
+                                    if ((setting.kosdaq_jisu_sel == 1 || setting.kosdaq_jisu_sel == 2) && setting.kosdaq_start_rate <= setting.kosdaq_jisu_rate)
                                     {
                                         continue;
                                     }
                                 }
-                                else if (setting.kosdaq_jisu_sel2 == 3 && (setting.kosdaq_jisu_sel == 1 || setting.kosdaq_jisu_sel == 2) && Convert.ToDouble(setting.kosdaq_buf3) <= setting.kosdaq_jisu_rate && Convert.ToDouble(setting.kosdaq_start_rate) <= setting.kosdaq_jisu_rate)
+                                else if (setting.kosdaq_jisu_sel2 == 3 && (setting.kosdaq_jisu_sel == 1 || setting.kosdaq_jisu_sel == 2) && Convert.ToDouble(setting.kosdaq_buf3) <= setting.kosdaq_jisu_rate && setting.kosdaq_start_rate <= setting.kosdaq_jisu_rate)
                                 {
                                     continue;
                                 }
                             }
                         }
 
-                        db_selectea_0424total_quantity = Convert.ToDouble(setting.mxdb.db_select7_0424(row3["shcode"].ToString()));
+                        db_selectea_0424total_quantity = setting.mxdb.db_select7_0424(row3["shcode"].ToString());
                         db_selectea_0424total_price = Convert.ToDouble(row3["price"]);
                         // This path reads today_mesu straight from the row. The other buy paths
                         // fetch the same value through db_select_addmesu_limit_money.
@@ -2576,7 +2576,7 @@ namespace Kiwoom_auto
                         }
 
 
-                        if (Convert.ToDouble(buf_ct) > 0)
+                        if (buf_ct > 0)
                         {
                             if (setting.add_mesu2_type_sel == "0" || setting.add_mesu2_type_sel == "1")
                             {
@@ -4205,7 +4205,6 @@ namespace Kiwoom_auto
         string db_pyungga_obj2_st = "0";
         double db_pyungga_obj1 = 0;
         double db_pyungga_obj2 = 0;
-        double db_pyungga_obj3 = 0;
         string db_pyungga_ct = "0";
         /// <summary>
         /// Totals for the summary grid. Compute returns DBNull on an empty table, which ToString
@@ -4220,7 +4219,6 @@ namespace Kiwoom_auto
                 db_pyungga_obj2_st = "0";
                 db_pyungga_obj1 = 0;
                 db_pyungga_obj2 = 0;
-                db_pyungga_obj3 = 0;
                 db_pyungga_ct = "0";
                 db_pyungga_ct = setting.mxdb.ds.Tables[0].Compute("count(shcode)", "").ToString();
                 if (db_pyungga_ct == null || db_pyungga_ct == "")
@@ -4240,23 +4238,22 @@ namespace Kiwoom_auto
                 }
                 db_pyungga_obj1 = Convert.ToDouble(db_pyungga_obj1_st);
                 db_pyungga_obj2 = Convert.ToDouble(db_pyungga_obj2_st);
-                db_pyungga_obj3 = Convert.ToDouble(db_pyungga_ct);
                 setting.tsunmamt = db_pyungga_obj2 + setting.d2_money;
                 if (db_pyungga_ct != "0")
                 {
-                    mfMain.dataGridView2.Rows[0].Cells[4].Value = Util.GetNumberFormat(Convert.ToString(db_pyungga_obj1));
+                    mfMain.dataGridView2.Rows[0].Cells[4].Value = Util.GetNumberFormat(db_pyungga_obj1);
                     mfMain.dataGridView2.Rows[0].Cells[5].Value = Util.GetNumberFormat(db_pyungga_obj2);
                     if (db_pyungga_obj1 > db_pyungga_obj2)
                     {
-                        mfMain.dataGridView2.Rows[0].Cells[6].Value = Util.GetNumberFormat(Convert.ToString(db_pyungga_obj2 - db_pyungga_obj1));
+                        mfMain.dataGridView2.Rows[0].Cells[6].Value = Util.GetNumberFormat(db_pyungga_obj2 - db_pyungga_obj1);
                         // Percent change of value over cost. Example: cost 1,000,000 and value
                         // 950,000 give -5.
-                        mfMain.dataGridView2.Rows[0].Cells[7].Value = Util.GetNumberFormat2(Convert.ToString((-1) * ((db_pyungga_obj1 - db_pyungga_obj2) / db_pyungga_obj1 * 100)));
+                        mfMain.dataGridView2.Rows[0].Cells[7].Value = Util.GetNumberFormat2((-1) * ((db_pyungga_obj1 - db_pyungga_obj2) / db_pyungga_obj1 * 100));
                     }
                     else if (db_pyungga_obj1 < db_pyungga_obj2)
                     {
-                        mfMain.dataGridView2.Rows[0].Cells[6].Value = Util.GetNumberFormat(Convert.ToString(db_pyungga_obj2 - db_pyungga_obj1));
-                        mfMain.dataGridView2.Rows[0].Cells[7].Value = Util.GetNumberFormat2(Convert.ToString((-1) * ((db_pyungga_obj1 - db_pyungga_obj2) / db_pyungga_obj1 * 100)));
+                        mfMain.dataGridView2.Rows[0].Cells[6].Value = Util.GetNumberFormat(db_pyungga_obj2 - db_pyungga_obj1);
+                        mfMain.dataGridView2.Rows[0].Cells[7].Value = Util.GetNumberFormat2((-1) * ((db_pyungga_obj1 - db_pyungga_obj2) / db_pyungga_obj1 * 100));
                     }
                     else
                     {
@@ -4267,7 +4264,7 @@ namespace Kiwoom_auto
                     {
                         mfMain.dataGridView2.Rows[0].Cells[1].Value = Util.GetNumberFormat(setting.tsunmamt);
                         // total_money of 0 gives a non-finite percent here.
-                        mfMain.dataGridView2.Rows[0].Cells[2].Value = Util.GetNumberFormat2(Convert.ToString(((setting.tsunmamt - setting.total_money) / setting.total_money * 100)));
+                        mfMain.dataGridView2.Rows[0].Cells[2].Value = Util.GetNumberFormat2((setting.tsunmamt - setting.total_money) / setting.total_money * 100);
                     }
                 }
                 else if (db_pyungga_ct == "0")
@@ -4275,7 +4272,7 @@ namespace Kiwoom_auto
                     if (setting.login_step2 && !setting.all_money_chk)
                     {
                         mfMain.dataGridView2.Rows[0].Cells[1].Value = Util.GetNumberFormat(setting.tsunmamt);
-                        mfMain.dataGridView2.Rows[0].Cells[2].Value = Util.GetNumberFormat2(Convert.ToString(((setting.tsunmamt - setting.total_money) / setting.total_money * 100)));
+                        mfMain.dataGridView2.Rows[0].Cells[2].Value = Util.GetNumberFormat2((setting.tsunmamt - setting.total_money) / setting.total_money * 100);
                     }
                     mfMain.dataGridView2.Rows[0].Cells[4].Value = 0;
                     mfMain.dataGridView2.Rows[0].Cells[5].Value = 0;
