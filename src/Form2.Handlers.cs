@@ -15,9 +15,9 @@ namespace Kiwoom_auto
 
         private void num_keypress2(object sender, KeyPressEventArgs e)
         {
-            // Allows digits, backspace (8), '-' (45) and '.' (46), so signed decimals can be
-            // typed. Pasted text is not filtered here.
-            if (!char.IsDigit(e.KeyChar) && e.KeyChar != 8 && e.KeyChar != 45 && e.KeyChar != 46)
+            // Allows digits, backspace, '-' and '.', so signed decimals can be typed. Pasted text
+            // is not filtered here.
+            if (!char.IsDigit(e.KeyChar) && e.KeyChar != Convert.ToChar(Keys.Back) && e.KeyChar != '-' && e.KeyChar != '.')
                 e.Handled = true;
         }
 
@@ -25,7 +25,7 @@ namespace Kiwoom_auto
         {
             // Allows digits, backspace and '.', but no minus sign, so only non-negative decimals
             // can be typed.
-            if (!char.IsDigit(e.KeyChar) && e.KeyChar != 8 && e.KeyChar != 46)
+            if (!char.IsDigit(e.KeyChar) && e.KeyChar != Convert.ToChar(Keys.Back) && e.KeyChar != '.')
                 e.Handled = true;
         }
 
