@@ -1,10 +1,4 @@
 using System;
-using System.Windows.Forms;
-using MessageBox = System.Windows.Forms.MessageBox;
-using System.Security.Cryptography;
-using Kiwoom_auto.Properties;
-using System.Data.SqlTypes;
-using System.Data.OleDb;
 
 namespace Kiwoom_auto
 {
