@@ -9,9 +9,9 @@ namespace Kiwoom_auto
         /// DoubleBuffered is protected on Control, so it can only be set from outside a subclass
         /// through reflection with NonPublic.
         /// </summary>
-        public static void SetDoubleBuffered(this Control contorl, bool setting)
+        public static void SetDoubleBuffered(this Control control, bool setting)
         {
-            contorl.GetType().GetProperty("DoubleBuffered", System.Reflection.BindingFlags.Instance | System.Reflection.BindingFlags.NonPublic).SetValue(contorl, setting, null);
+            control.GetType().GetProperty("DoubleBuffered", System.Reflection.BindingFlags.Instance | System.Reflection.BindingFlags.NonPublic).SetValue(control, setting, null);
         }
 
         public class ExtendGridView : System.Windows.Forms.DataGridView
