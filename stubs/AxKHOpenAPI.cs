@@ -248,7 +248,7 @@ namespace AxKHOpenAPILib
             }
             else if (sRQName == "예수금상세현황요청")
             {
-                double open = orders.Where(o => o.open && o.type == 1).Sum(o => (double)(o.qty - o.filled) * OrderPrice(o));
+                double open = orders.Where(o => o.open && o.type == 1).Sum(o => (o.qty - o.filled) * OrderPrice(o));
                 rows.Add(new Dictionary<string, string> { { "예수금", Str(cash) }, { "d+2추정예수금", Str(cash) }, { "주문가능금액", Str(cash - open) } });
             }
             else return -202;
