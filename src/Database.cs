@@ -9,7 +9,7 @@ namespace Kiwoom_auto
     public class Database
     {
         public OleDbConnection conn = new OleDbConnection();
-        public System.Data.DataSet ds = new DataSet();
+        public DataSet ds = new DataSet();
         public Form1 mfMain;
 
         /// <summary>
@@ -145,7 +145,7 @@ namespace Kiwoom_auto
         /// </summary>
         public void db_insert_total(string tr_gubun, string shcode, double price, double quantity, string index, string msg, double order_num, string order_yh, double ct1, double ct2, double ct3, double quantity2, string upjong_code = "0")
         {
-            System.Data.DataRow dr;
+            DataRow dr;
             dr = ds.Tables[1].NewRow();
             dr["shcode"] = shcode;
             dr["tr_gubun"] = tr_gubun;
@@ -326,7 +326,7 @@ namespace Kiwoom_auto
         double sell_chk = 0;
         string search_1833_data = "";
         int search_1833_ct = 0;
-        System.Data.DataRow dr;
+        DataRow dr;
 
         /// <summary>
         /// Cancel-only variant of the scheduler pass. It expires rows, cancels stale HTS orders and
@@ -3604,7 +3604,7 @@ namespace Kiwoom_auto
             return 0;
         }
 
-        System.Data.DataRow dr35;
+        DataRow dr35;
 
         /// <summary>
         /// Loads the code master into Tables[4]. c1 and c2 are turned from 1 or 0 into "편입" or
@@ -3696,7 +3696,7 @@ namespace Kiwoom_auto
 
         int ts_i = 0;
         string[] ts_result;
-        System.Data.DataRow dr36;
+        DataRow dr36;
         public void db_select_ts()
         {
             ts_result = setting.ts_data.Split('|');
@@ -3848,7 +3848,7 @@ namespace Kiwoom_auto
         }
         string db_select5_0424_screen_num = "";
         string db_select5_0424_screen_num_buf = "";
-        System.Data.DataRow dr21;
+        DataRow dr21;
         /// <summary>
         /// Registers real-time quotes for holdings that got no update since the last check (ct1 =
         /// ct2). A code that already has a screen is re-registered on it. Otherwise it takes the

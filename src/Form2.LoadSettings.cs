@@ -15,12 +15,12 @@ namespace Kiwoom_auto
         {
             // The account list can be null before login has filled it. Adding is skipped in that
             // case, and the saved account text is still put into the combo below.
-            if (Kiwoom_auto.setting.acountArray != null)
+            if (setting.acountArray != null)
             {
                 // AddRange appends, so the list is cleared first: calling this method again (the
                 // closing handler does) still lists each account once.
                 set_combo_login_account.Items.Clear();
-                set_combo_login_account.Items.AddRange(Kiwoom_auto.setting.acountArray);
+                set_combo_login_account.Items.AddRange(setting.acountArray);
             }
             // Takes out one empty entry, which can come from splitting an account string that ends
             // with a separator. Remove drops only the first match, so any further empty entries
