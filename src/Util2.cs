@@ -14,7 +14,7 @@ namespace Kiwoom_auto
             control.GetType().GetProperty("DoubleBuffered", System.Reflection.BindingFlags.Instance | System.Reflection.BindingFlags.NonPublic).SetValue(control, setting, null);
         }
 
-        public class ExtendGridView : System.Windows.Forms.DataGridView
+        public class ExtendGridView : DataGridView
         {
             public ExtendGridView()
             {
