@@ -20,11 +20,6 @@ namespace Kiwoom_auto
         }
 
         // 수익율 표시: 소수점 둘째 자리 (예: 5.234 -> "5.23")
-        public static string GetNumberFormat2(string value)
-        {
-            return GetNumberFormat2(Convert.ToDouble(value));
-        }
-
         public static string GetNumberFormat2(double value)
         {
             return Math.Round(value, 2).ToString("0.00");
